@@ -9,14 +9,14 @@ namespace Domain.Financeiro
         private string _sigla;
         public String Sigla
         {
-            get { return Convert.ToString(_sigla); }
+            get { return _sigla; }
             set { if (string.Equals(_sigla, value)) return; _sigla = value; NotifyPropertyChanged("Sigla"); }
         }
 
         private string _nome;
         public String Nome
         {
-            get { return Convert.ToString(_nome); }
+            get { return _nome; }
             set { if (string.Equals(_nome, value)) return; _nome = value; NotifyPropertyChanged("Nome"); }
         }
 
